@@ -2,6 +2,24 @@ namespace EdgeBlender
 {
     public partial class Form1 : System.Windows.Forms.Form
     {
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
         #region Windows Form Designer generated code
 
         /// <summary>
@@ -2719,5 +2737,228 @@ namespace EdgeBlender
         }
 
         #endregion
+
+        private System.Windows.Forms.TabControl tabControl1;
+        private System.Windows.Forms.TabPage tabPageConfiguration;
+        private System.Windows.Forms.GroupBox groupBox16;
+        private System.Windows.Forms.CheckBox checkBoxMediaSource;
+        private System.Windows.Forms.GroupBox groupBox11;
+        private System.Windows.Forms.RadioButton radioButtonBlend;
+        private System.Windows.Forms.RadioButton radioButtonWall;
+        private System.Windows.Forms.Label labelHelp1;
+        private System.Windows.Forms.Label label64;
+        private System.Windows.Forms.Button buttonNext1;
+        private System.Windows.Forms.GroupBox groupBox2;
+        private System.Windows.Forms.Label labelScalers;
+        private System.Windows.Forms.TextBox textBoxDualChannel;
+        private System.Windows.Forms.TextBox textBoxSingleChannel;
+        private System.Windows.Forms.Label labelDual;
+        private System.Windows.Forms.Label labelSingle;
+        private System.Windows.Forms.GroupBox groupBox1;
+        private System.Windows.Forms.Label label7;
+        private System.Windows.Forms.Label label3;
+        private System.Windows.Forms.TextBox textBoxVerticalCount;
+        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.TextBox textBoxHorizontalCount;
+        private System.Windows.Forms.TabPage tabPageComms;
+        private System.Windows.Forms.Label labelHelp2;
+        private System.Windows.Forms.Label label66;
+        private System.Windows.Forms.Button buttonBack2;
+        private System.Windows.Forms.Button buttonNext2;
+        private System.Windows.Forms.GroupBox groupBox3;
+        private System.Windows.Forms.ListBox listBoxScalers;
+        private System.Windows.Forms.Label labelCommsTestResult;
+        private System.Windows.Forms.Button buttonTestComms;
+        private System.Windows.Forms.RadioButton radioButtonEthernet;
+        private System.Windows.Forms.RadioButton radioButtonSerial;
+        private System.Windows.Forms.Panel panelEthernet;
+        private System.Windows.Forms.TextBox textBoxIP1;
+        private System.Windows.Forms.Label label10;
+        private System.Windows.Forms.TextBox textBoxIP4;
+        private System.Windows.Forms.TextBox textBoxIP3;
+        private System.Windows.Forms.TextBox textBoxIP2;
+        private System.Windows.Forms.Panel panelSerial;
+        private System.Windows.Forms.Label label9;
+        private System.Windows.Forms.ComboBox comboBoxPorts;
+        private System.Windows.Forms.TabPage tabPageVideo;
+        private System.Windows.Forms.GroupBox groupBox12;
+        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.ComboBox comboBoxOutputType;
+        private System.Windows.Forms.Label label20;
+        private System.Windows.Forms.ComboBox comboBoxResolution;
+        private System.Windows.Forms.Label label12;
+        private System.Windows.Forms.ComboBox comboBoxSource;
+        private System.Windows.Forms.Label label14;
+        private System.Windows.Forms.Button buttonApplyVideo;
+        private System.Windows.Forms.Label labelHelp3;
+        private System.Windows.Forms.Label label13;
+        private System.Windows.Forms.Button buttonBack3;
+        private System.Windows.Forms.Button buttonNext3;
+        private System.Windows.Forms.TabPage tabPageMapping;
+        private System.Windows.Forms.Button buttonApplyMapping;
+        private System.Windows.Forms.Button buttonClearMapping;
+        private System.Windows.Forms.Label labelHelp4;
+        private System.Windows.Forms.Label label21;
+        private System.Windows.Forms.Button buttonBack4;
+        private System.Windows.Forms.Button buttonNext4;
+        private System.Windows.Forms.Button buttonIdentify;
+        private System.Windows.Forms.ListBox listBoxChannels;
+        private System.Windows.Forms.Panel panelArray1;
+        private System.Windows.Forms.Label labelElement;
+        private System.Windows.Forms.TabPage tabPageCrop;
+        private System.Windows.Forms.Button CropImageReset;
+        private System.Windows.Forms.Button buttonNext12;
+        private System.Windows.Forms.GroupBox groupBox14;
+        private System.Windows.Forms.HScrollBar hScrollBarCropLeft;
+        private System.Windows.Forms.Label label8;
+        private System.Windows.Forms.HScrollBar hScrollBarCropTop;
+        private System.Windows.Forms.TextBox textBoxCropLeft;
+        private System.Windows.Forms.Label label6;
+        private System.Windows.Forms.TextBox textBoxCropTop;
+        private System.Windows.Forms.GroupBox groupBox15;
+        private System.Windows.Forms.HScrollBar hScrollBarCropWidth;
+        private System.Windows.Forms.Label label29;
+        private System.Windows.Forms.HScrollBar hScrollBarCropHeight;
+        private System.Windows.Forms.TextBox textBoxCropWidth;
+        private System.Windows.Forms.Label label28;
+        private System.Windows.Forms.TextBox textBoxCropHeight;
+        private System.Windows.Forms.Label labelHelp11;
+        private System.Windows.Forms.Label label5;
+        private System.Windows.Forms.Button buttonBack11;
+        private System.Windows.Forms.TabPage tabPageBezel;
+        private System.Windows.Forms.GroupBox groupBox13;
+        private System.Windows.Forms.Panel panelBezelV;
+        private System.Windows.Forms.HScrollBar hScrollBarBezelV;
+        private System.Windows.Forms.Label label11;
+        private System.Windows.Forms.TextBox textBoxBezelV;
+        private System.Windows.Forms.Panel panelBezelH;
+        private System.Windows.Forms.HScrollBar hScrollBarBezelH;
+        private System.Windows.Forms.Label label16;
+        private System.Windows.Forms.TextBox textBoxBezelH;
+        private System.Windows.Forms.Label labelHelp5;
+        private System.Windows.Forms.Label label15;
+        private System.Windows.Forms.Button buttonBack5;
+        private System.Windows.Forms.Button buttonNext5;
+        private System.Windows.Forms.TabPage tabPageWallAdjustment;
+        private System.Windows.Forms.Button buttonDone1;
+        private System.Windows.Forms.Label labelHelp6;
+        private System.Windows.Forms.Label label19;
+        private System.Windows.Forms.Panel panelArray2;
+        private System.Windows.Forms.Label label17;
+        private System.Windows.Forms.Button buttonBack6;
+        private System.Windows.Forms.Button buttonResetWall;
+        private System.Windows.Forms.GroupBox groupBox5;
+        private System.Windows.Forms.Button buttonApplyWallOffset;
+        private System.Windows.Forms.Panel panelWallOffsetV;
+        private System.Windows.Forms.HScrollBar hScrollBarWallOffsetV;
+        private System.Windows.Forms.Label label34;
+        private System.Windows.Forms.TextBox textBoxWallOffsetV;
+        private System.Windows.Forms.Panel panelWallOffsetH;
+        private System.Windows.Forms.HScrollBar hScrollBarWallOffsetH;
+        private System.Windows.Forms.Label label35;
+        private System.Windows.Forms.TextBox textBoxWallOffsetH;
+        private System.Windows.Forms.GroupBox groupBox4;
+        private System.Windows.Forms.Button buttonApplyWallSize;
+        private System.Windows.Forms.Panel panelWallSizeV;
+        private System.Windows.Forms.HScrollBar hScrollBarWallSizeV;
+        private System.Windows.Forms.TextBox textBoxWallSizeV;
+        private System.Windows.Forms.Label label32;
+        private System.Windows.Forms.Panel panelWallSizeH;
+        private System.Windows.Forms.HScrollBar hScrollBarWallSizeH;
+        private System.Windows.Forms.Label label33;
+        private System.Windows.Forms.TextBox textBoxWallSizeH;
+        private System.Windows.Forms.TabPage tabPageBlendWidth;
+        private System.Windows.Forms.Label labelHelp7;
+        private System.Windows.Forms.Label label22;
+        private System.Windows.Forms.Button buttonBack7;
+        private System.Windows.Forms.Button buttonNext7;
+        private System.Windows.Forms.GroupBox groupBox7;
+        private System.Windows.Forms.Panel panelBlendWidthV;
+        private System.Windows.Forms.HScrollBar hScrollBarBlendV;
+        private System.Windows.Forms.Label label38;
+        private System.Windows.Forms.TextBox textBoxBlendV;
+        private System.Windows.Forms.Panel panelBlendWidthH;
+        private System.Windows.Forms.HScrollBar hScrollBarBlendH;
+        private System.Windows.Forms.Label label39;
+        private System.Windows.Forms.TextBox textBoxBlendH;
+        private System.Windows.Forms.TabPage tabPageBlendAdjustment;
+        private System.Windows.Forms.GroupBox groupBox6;
+        private System.Windows.Forms.Button buttonApplyBlendOffset;
+        private System.Windows.Forms.Panel panelBlendOffsetV;
+        private System.Windows.Forms.HScrollBar hScrollBarBlendOffsetV;
+        private System.Windows.Forms.Label label36;
+        private System.Windows.Forms.TextBox textBoxBlendOffsetV;
+        private System.Windows.Forms.Panel panelBlendOffsetH;
+        private System.Windows.Forms.HScrollBar hScrollBarBlendOffsetH;
+        private System.Windows.Forms.Label label37;
+        private System.Windows.Forms.TextBox textBoxBlendOffsetH;
+        private System.Windows.Forms.Label labelHelp8;
+        private System.Windows.Forms.Label label23;
+        private System.Windows.Forms.Button buttonBlendReset;
+        private System.Windows.Forms.Panel panelArrayBlend;
+        private System.Windows.Forms.Label label18;
+        private System.Windows.Forms.Button buttonBack8;
+        private System.Windows.Forms.CheckBox checkBoxBlendGuides;
+        private System.Windows.Forms.Button buttonNext8;
+        private System.Windows.Forms.GroupBox groupBox8;
+        private System.Windows.Forms.Button buttonApplyBlendSize;
+        private System.Windows.Forms.Panel panelBlendSizeV;
+        private System.Windows.Forms.HScrollBar hScrollBarBlendSizeV;
+        private System.Windows.Forms.Label label46;
+        private System.Windows.Forms.TextBox textBoxBlendSizeV;
+        private System.Windows.Forms.Panel panelBlendSizeH;
+        private System.Windows.Forms.HScrollBar hScrollBarBlendSizeH;
+        private System.Windows.Forms.Label label47;
+        private System.Windows.Forms.TextBox textBoxBlendSizeH;
+        private System.Windows.Forms.TabPage tabPageGamma;
+        private System.Windows.Forms.Button buttonNext9;
+        private System.Windows.Forms.Label labelHelp9;
+        private System.Windows.Forms.Label label24;
+        private System.Windows.Forms.Button buttonGammaReset;
+        private System.Windows.Forms.Panel panelArrayGamma;
+        private System.Windows.Forms.Label label25;
+        private System.Windows.Forms.CheckBox checkBoxGammaGuidelines;
+        private System.Windows.Forms.Button buttonBack9;
+        private System.Windows.Forms.GroupBox groupBox10;
+        private System.Windows.Forms.Panel panelGammaV;
+        private System.Windows.Forms.HScrollBar hScrollBarGammaV;
+        private System.Windows.Forms.Label label56;
+        private System.Windows.Forms.TextBox textBoxGammaV;
+        private System.Windows.Forms.Panel panelGammaH;
+        private System.Windows.Forms.HScrollBar hScrollBarGammaH;
+        private System.Windows.Forms.Label label57;
+        private System.Windows.Forms.TextBox textBoxGammaH;
+        private System.Windows.Forms.Button buttonApplyGamma;
+        private System.Windows.Forms.TabPage tabPageCompensation;
+        private System.Windows.Forms.Button buttonDone2;
+        private System.Windows.Forms.Button buttonBack10;
+        private System.Windows.Forms.Label labelHelp10;
+        private System.Windows.Forms.Label label26;
+        private System.Windows.Forms.Button buttonCompensationReset;
+        private System.Windows.Forms.Panel panelArrayCompensation;
+        private System.Windows.Forms.Label label27;
+        private System.Windows.Forms.CheckBox checkBoxCompensationGuidelines;
+        private System.Windows.Forms.GroupBox groupBox9;
+        private System.Windows.Forms.Panel panelCompensationSide;
+        private System.Windows.Forms.HScrollBar hScrollBarCompensationSide;
+        private System.Windows.Forms.Label label55;
+        private System.Windows.Forms.TextBox textBoxCompensationSide;
+        private System.Windows.Forms.Button buttonApplyCompensation;
+        private System.Windows.Forms.TextBox textBoxCompensationCorner;
+        private System.Windows.Forms.Label label54;
+        private System.Windows.Forms.HScrollBar hScrollBarCompensationCorner;
+        private System.Windows.Forms.MenuStrip menuStrip1;
+        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItemFile;
+        private System.Windows.Forms.ToolStripMenuItem openToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem saveToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem saveAsToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem exitToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem scalerToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem storeCurrentSettingsToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem aboutToolStripMenuItem;
+        private System.Windows.Forms.OpenFileDialog openFileDialog1;
+        private System.Windows.Forms.SaveFileDialog saveFileDialog1;
+        private System.Windows.Forms.ErrorProvider errorProvider1;
+        private System.Windows.Forms.Timer timer1;
     }
 }

@@ -8,6 +8,25 @@ namespace EdgeBlender
 {
     public partial class Form1 : Form
     {
+        const string DONE = "Done";
+        const string NEXT = "Next >>";
+
+        int x, y, displayCount, dualScalers, singleScalers, channelCount;
+        /// <summary>Index of the last tab that may be selected</summary>
+        int stage = 0;
+        bool wall = true, changed = true, file = false, applyzoom = true;
+        int bezelX, bezelY;
+        int leaving;
+
+        Scaler[] scalers = new Scaler[0];
+        Channel[] channels = new Channel[0];
+        Display[] displays = new Display[0];
+
+        public Form1()
+        {
+            InitializeComponent();
+        }
+
         #region Config page
 
         private void textBoxBezelH_TextChanged(object sender, EventArgs e)
@@ -178,7 +197,7 @@ namespace EdgeBlender
                 ok = false;
             }
             displayCount = x * y;
-            if (displayCount < 2)
+            if (ok && displayCount < 2)
             {
                 errorProvider1.SetError(textBoxHorizontalCount, "Must be more than one display");
                 errorProvider1.SetError(textBoxVerticalCount, "Must be more than one display");
@@ -230,6 +249,491 @@ namespace EdgeBlender
         }
 
         #endregion
+
+        #region Frame
+
+        private void Form1_Load(object sender, EventArgs e)
+        {
+            removePages();
+            labelHelp1.Text = "Enter the number of displays across and down, the number of Edge Blend Units of each type, and the kind of display matrix, then click Next.";
+            labelHelp2.Text = "Select each Edge Blend Unit in the list, choose its serial port or type its IP address, and click Test. Every unit must test OK before you continue.";
+            labelHelp3.Text = "Choose the video source, the output resolution and the output type, then click Apply.";
+            labelHelp4.Text = "Drag each channel from the list onto the display it feeds, then click Apply. Identify makes the selected unit blink.";
+            labelHelp11.Text = "Choose the part of the input picture that the whole matrix shows.";
+            labelHelp5.Text = "Enter the number of pixels hidden behind the bezels between neighbouring displays.";
+            labelHelp6.Text = "Click a display to adjust its picture offset and size; Apply to all copies the values to every display.";
+            labelHelp7.Text = "Enter the number of pixels by which neighbouring projectors overlap.";
+            labelHelp8.Text = "Click a projector to adjust its picture offset and size; Apply to all copies the values to every projector.";
+            labelHelp9.Text = "Click a projector to adjust the gamma curve of its blended edges.";
+            labelHelp10.Text = "Click a projector to adjust the black level compensation of its blended edges.";
+        }
+
+        private void buttonNext_Click(object sender, EventArgs e)
+        {
+            if (tabControl1.SelectedIndex < tabControl1.TabCount - 1)
+                tabControl1.SelectedIndex++;
+        }
+
+        private void buttonBack_Click(object sender, EventArgs e)
+        {
+            if (tabControl1.SelectedIndex > 0)
+                tabControl1.SelectedIndex--;
+        }
+
+        private void buttonNext5_Click(object sender, EventArgs e)
+        {
+            if (buttonNext5.Text == DONE)
+                buttonDone_Click(sender, e);
+            else
+                buttonNext_Click(sender, e);
+        }
+
+        private void tabControl1_Deselecting(object sender, TabControlCancelEventArgs e)
+        {
+            leaving = e.TabPageIndex;
+        }
+
+        private void tabControl1_Selecting(object sender, TabControlCancelEventArgs e)
+        {
+            // Leaving a tab forwards runs its check; a tab past stage cannot be selected
+            if (e.TabPageIndex > leaving && !pageCheck(tabControl1.TabPages[leaving]))
+                e.Cancel = true;
+            else if (e.TabPageIndex > stage)
+                e.Cancel = true;
+        }
+
+        private bool pageCheck(TabPage page)
+        {
+            bool ok = true;
+            if (page == tabPageConfiguration)
+                ok = tabPageConfiguration_Check();
+            else if (page == tabPageBezel)
+                ok = tabPageBezel_Check();
+            if (ok && stage <= tabControl1.TabPages.IndexOf(page))
+                stage = tabControl1.TabPages.IndexOf(page) + 1;
+            return ok;
+        }
+
+        private void numeric_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            e.Handled = !char.IsDigit(e.KeyChar) && !char.IsControl(e.KeyChar);
+        }
+
+        private void checkBoxMediaSource_Click(object sender, EventArgs e)
+        {
+            applyzoom = !checkBoxMediaSource.Checked;
+            removePages();
+            changed = true;
+        }
+
+        private void createLists()
+        {
+            foreach (Scaler s in scalers)
+                s.close();
+            scalers = new Scaler[dualScalers + singleScalers];
+            channels = new Channel[channelCount];
+            int c = 0;
+            for (int i = 0; i < scalers.Length; i++)
+            {
+                scalers[i] = new Scaler(i < dualScalers);
+                channels[c++] = new Channel(scalers[i], i, 'A');
+                if (scalers[i].dual)
+                    channels[c++] = new Channel(scalers[i], i, 'B');
+            }
+            displays = new Display[x * y];
+            for (int i = 0; i < displays.Length; i++)
+                displays[i] = new Display();
+        }
+
+        #endregion
+
+        #region Pages to be filled
+
+        private void tabPageComms_Enter(object sender, EventArgs e)
+        {
+        }
+
+        private void listBoxScalars_SelectedIndexChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void buttonTestComms_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void radioButtonEthernet_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void radioButtonEthernet_CheckedChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void radioButtonSerial_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void radioButtonSerial_CheckedChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void ip_KeyPress(object sender, KeyPressEventArgs e)
+        {
+        }
+
+        private void comboBoxPorts_SelectedIndexChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void comboBoxPorts_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void tabPageVideo_Enter(object sender, EventArgs e)
+        {
+        }
+
+        private void comboBoxResolution_SelectedIndexChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void comboBoxSource_SelectedIndexChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void buttonApplyVideo_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void tabPageMapping_Enter(object sender, EventArgs e)
+        {
+        }
+
+        private void buttonApplyMapping_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void buttonClearMapping_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void buttonIdentify_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void listBoxChannels_MouseUp(object sender, MouseEventArgs e)
+        {
+        }
+
+        private void listBoxChannels_MouseMove(object sender, MouseEventArgs e)
+        {
+        }
+
+        private void listBoxChannels_MouseDown(object sender, MouseEventArgs e)
+        {
+        }
+
+        private void labelElement_DragOver(object sender, DragEventArgs e)
+        {
+        }
+
+        private void labelElement_MouseMove(object sender, MouseEventArgs e)
+        {
+        }
+
+        private void labelElement_Click_1(object sender, EventArgs e)
+        {
+        }
+
+        private void labelElement_DragDrop(object sender, DragEventArgs e)
+        {
+        }
+
+        private void labelElement_MouseDown(object sender, MouseEventArgs e)
+        {
+        }
+
+        private void labelElement_MouseUp(object sender, MouseEventArgs e)
+        {
+        }
+
+        private void tabPageCrop_Enter(object sender, EventArgs e)
+        {
+        }
+
+        private void CropImageReset_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void hScrollBarCropLeft_ValueChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void hScrollBarCropTop_ValueChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void textBoxCropLeft_TextChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void textBoxCropTop_TextChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void hScrollBarCropWidth_ValueChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void hScrollBarCropHeight_ValueChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void textBoxCropWidth_TextChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void textBoxCropHeight_TextChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void tabPageBezel_Enter(object sender, EventArgs e)
+        {
+        }
+
+        private void hScrollBarBezelV_ValueChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void hScrollBarBezelH_ValueChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void tabPageWallAdjustment_Enter(object sender, EventArgs e)
+        {
+        }
+
+        private void buttonDone_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void buttonResetWall_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void buttonApplyWallOffset_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void hScrollBarWallOffsetV_ValueChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void textBoxWallOffsetV_TextChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void hScrollBarWallOffsetH_ValueChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void textBoxWallOffsetH_TextChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void buttonApplyWallSize_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void hScrollBarWallSizeV_ValueChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void textBoxWallSizeV_TextChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void hScrollBarWallSizeH_ValueChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void textBoxWallSizeH_TextChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void tabPageBlendWidth_Enter(object sender, EventArgs e)
+        {
+        }
+
+        private void hScrollBarBlendV_ValueChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void textBoxBlendV_TextChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void hScrollBarBlendH_ValueChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void textBoxBlendH_TextChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void tabPageBlendAdjustment_Enter(object sender, EventArgs e)
+        {
+        }
+
+        private void buttonApplyBlendOffset_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void hScrollBarBlendOffsetV_ValueChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void textBoxBlendOffsetV_TextChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void hScrollBarBlendOffsetH_ValueChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void textBoxBlendOffsetH_TextChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void buttonBlendReset_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void checkBoxBlendGuides_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void buttonApplyBlendSize_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void hScrollBarBlendSizeV_ValueChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void textBoxBlendSizeV_TextChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void hScrollBarBlendSizeH_ValueChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void textBoxBlendSizeH_TextChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void tabPageGamma_Enter(object sender, EventArgs e)
+        {
+        }
+
+        private void buttonGammaReset_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void checkBoxGammaGuidelines_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void hScrollBarGammaV_ValueChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void textBoxGammaV_TextChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void hScrollBarGammaH_ValueChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void textBoxGammaH_TextChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void buttonApplyGamma_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void tabPageCompensation_Enter(object sender, EventArgs e)
+        {
+        }
+
+        private void buttonCompensationReset_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void checkBoxCompensationGuidelines_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void hScrollBarCompensationSide_ValueChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void textBoxCompensationSide_TextChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void buttonApplyCompensation_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void textBoxCompensationCorner_TextChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void hScrollBarCompensationCorner_ValueChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void openToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void saveToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void saveAsToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void exitToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void scalerToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void storeCurrentSettingsToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void aboutToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void Form1_FormClosing(object sender, FormClosingEventArgs e)
+        {
+        }
+
+        #endregion
+
+        private void resetDefaultSizes()
+        {
+        }
 
         private delegate void SetTestCallback();
     }

@@ -1,7 +1,0 @@
-namespace EdgeBlender
-{
-    /// <summary>
-    /// Parameterless notification with no payload.
-    /// </summary>
-    public delegate void userEvent();
-}
