@@ -307,6 +307,8 @@ namespace EdgeBlender
             bool ok = true;
             if (page == tabPageConfiguration)
                 ok = tabPageConfiguration_Check();
+            else if (page == tabPageComms)
+                ok = tabPageComms_Check();
             else if (page == tabPageBezel)
                 ok = tabPageBezel_Check();
             if (ok && stage <= tabControl1.TabPages.IndexOf(page))
@@ -336,6 +338,7 @@ namespace EdgeBlender
             for (int i = 0; i < scalers.Length; i++)
             {
                 scalers[i] = new Scaler(i < dualScalers);
+                scalers[i].onTest += new userEvent(onTest);
                 channels[c++] = new Channel(scalers[i], i, 'A');
                 if (scalers[i].dual)
                     channels[c++] = new Channel(scalers[i], i, 'B');
@@ -347,47 +350,170 @@ namespace EdgeBlender
 
         #endregion
 
-        #region Pages to be filled
+        #region Communications page
+
+        Scaler testing, reading;
+
+        private Scaler selectedScaler
+        {
+            get { return scalers[Math.Max(0, listBoxScalers.SelectedIndex)]; }
+        }
+
+        private TextBox[] ipBoxes
+        {
+            get { return new TextBox[] { textBoxIP1, textBoxIP2, textBoxIP3, textBoxIP4 }; }
+        }
 
         private void tabPageComms_Enter(object sender, EventArgs e)
         {
+            comboBoxPorts_Click(sender, e);
+            listBoxScalers.Items.Clear();
+            for (int i = 0; i < scalers.Length; i++)
+                listBoxScalers.Items.Add("Edge Blend Unit " + (i + 1) + (scalers[i].dual ? " (dual)" : " (single)"));
+            listBoxScalers.SelectedIndex = 0;
         }
 
         private void listBoxScalars_SelectedIndexChanged(object sender, EventArgs e)
         {
+            Scaler s = selectedScaler;
+            radioButtonSerial.Checked = s.commsType == CommsType.SERIAL;
+            radioButtonEthernet.Checked = s.commsType == CommsType.ETHERNET;
+            comboBoxPorts.Text = s.port;
+            for (int i = 0; i < 4; i++)
+                ipBoxes[i].Text = s.commsType == CommsType.ETHERNET ? s.ipAddress[i].ToString() : "";
+            showTest();
         }
 
-        private void buttonTestComms_Click(object sender, EventArgs e)
+        private void setCommsType(CommsType type)
         {
-        }
-
-        private void radioButtonEthernet_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void radioButtonEthernet_CheckedChanged(object sender, EventArgs e)
-        {
+            if (selectedScaler.commsType != type)
+            {
+                selectedScaler.commsType = type;
+                selectedScaler.clearTest();
+            }
         }
 
         private void radioButtonSerial_Click(object sender, EventArgs e)
         {
+            setCommsType(CommsType.SERIAL);
         }
 
         private void radioButtonSerial_CheckedChanged(object sender, EventArgs e)
         {
+            panelSerial.Visible = radioButtonSerial.Checked;
         }
 
-        private void ip_KeyPress(object sender, KeyPressEventArgs e)
+        private void radioButtonEthernet_Click(object sender, EventArgs e)
         {
+            setCommsType(CommsType.ETHERNET);
         }
 
-        private void comboBoxPorts_SelectedIndexChanged(object sender, EventArgs e)
+        private void radioButtonEthernet_CheckedChanged(object sender, EventArgs e)
         {
+            panelEthernet.Visible = radioButtonEthernet.Checked;
         }
 
         private void comboBoxPorts_Click(object sender, EventArgs e)
         {
+            string port = comboBoxPorts.Text;
+            comboBoxPorts.Items.Clear();
+            comboBoxPorts.Items.AddRange(SerialPort.GetPortNames());
+            comboBoxPorts.Text = port;
         }
+
+        private void comboBoxPorts_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (selectedScaler.port != comboBoxPorts.Text)
+            {
+                selectedScaler.port = comboBoxPorts.Text;
+                selectedScaler.clearTest();
+            }
+        }
+
+        private void ip_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            numeric_KeyPress(sender, e);
+        }
+
+        private void buttonTestComms_Click(object sender, EventArgs e)
+        {
+            Scaler s = selectedScaler;
+            if (s.commsType == CommsType.NONE)
+            {
+                errorProvider1.SetError(buttonTestComms, "Choose serial port or Ethernet");
+                return;
+            }
+            errorProvider1.SetError(buttonTestComms, "");
+            s.port = comboBoxPorts.Text;
+            if (s.commsType == CommsType.ETHERNET)
+                for (int i = 0; i < 4; i++)
+                {
+                    int part;
+                    if (!int.TryParse(ipBoxes[i].Text, out part) || part > 255)
+                    {
+                        errorProvider1.SetError(ipBoxes[i], "Enter a number from 0 to 255");
+                        return;
+                    }
+                    errorProvider1.SetError(ipBoxes[i], "");
+                    s.ipAddress[i] = part;
+                }
+            s.close();
+            testing = s;
+            s.test();
+        }
+
+        /// <summary>
+        /// Raised by a scaler, on its own thread or on this one
+        /// </summary>
+        private void onTest()
+        {
+            Invoke(new SetTestCallback(showTest));
+        }
+
+        private void showTest()
+        {
+            if (testing != null && testing.testOK)
+            {
+                reading = testing;
+                testing = null;
+                // Not from inside onTest: the scaler's thread must be free to receive the list
+                BeginInvoke(new SetTestCallback(readResolutions));
+            }
+            Scaler s = selectedScaler;
+            labelCommsTestResult.Text = s.testResult;
+            if (resolutionsRead(s))
+                labelCommsTestResult.Text += "; software version " + s.version;
+        }
+
+        private bool resolutionsRead(Scaler s)
+        {
+            return s.testOK && s.progress == 2 * s.resolutions;
+        }
+
+        private void readResolutions()
+        {
+            frmResolutions f = new frmResolutions();
+            f.scaler = reading;
+            f.ShowDialog(this);
+            showTest();
+        }
+
+        private bool tabPageComms_Check()
+        {
+            for (int i = 0; i < scalers.Length; i++)
+                if (!resolutionsRead(scalers[i]))
+                {
+                    listBoxScalers.SelectedIndex = i;
+                    errorProvider1.SetError(buttonTestComms, "Edge Blend Unit " + (i + 1) + " must test OK and have its list of resolutions read");
+                    return false;
+                }
+            errorProvider1.SetError(buttonTestComms, "");
+            return true;
+        }
+
+        #endregion
+
+        #region Pages to be filled
 
         private void tabPageVideo_Enter(object sender, EventArgs e)
         {

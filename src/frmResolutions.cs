@@ -66,6 +66,7 @@ namespace EdgeBlender
         /// </summary>
         private void frmResolutions_FormClosed(object sender, FormClosedEventArgs e)
         {
+            scaler.onResolution -= new userEvent(onResolution);
             Dispose();
         }
 

@@ -1,0 +1,44 @@
+using System.Windows.Forms;
+using NUnit.Framework;
+
+namespace EdgeBlender.Tests
+{
+    [TestFixture]
+    public class CommsTests : FormFixture
+    {
+        [Test]
+        public void EachUnitTestsOkAndItsResolutionsAreRead()
+        {
+            Connect(2, 1, 0, 2, true, true);
+            Assert.AreEqual("Video", Page);
+            Scaler unit = Field<Scaler[]>("scalers")[1];
+            Assert.AreEqual(7, unit.resolutions);
+            Assert.AreEqual("1920x1080", unit.resDetails[5].Trim());
+            Assert.AreEqual(1920, unit.width[5]);
+            Assert.AreEqual(1080, unit.height[5]);
+            Assert.AreEqual(0x105, unit.version);
+        }
+
+        [Test]
+        public void UnitThatDoesNotAnswerKeepsThePage()
+        {
+            Configure(2, 1, 0, 2, true, true);
+            TestUnit(0, "127.0.0.9");
+            StringAssert.StartsWith("Edge Blend Unit not responding", Find<Label>("labelCommsTestResult").Text);
+            Click("buttonNext2");
+            Assert.AreEqual("Communications", Page);
+            StringAssert.Contains("must test OK", Error("buttonTestComms"));
+        }
+
+        [Test]
+        public void AddressPartOver255IsRefused()
+        {
+            Configure(2, 1, 0, 2, true, true);
+            Click("radioButtonEthernet");
+            Type("textBoxIP1", "300");
+            Click("buttonTestComms");
+            Assert.AreEqual("Not tested.", Find<Label>("labelCommsTestResult").Text);
+            Assert.AreEqual("Enter a number from 0 to 255", Error("textBoxIP1"));
+        }
+    }
+}
