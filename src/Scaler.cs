@@ -2,6 +2,7 @@ using System;
 using System.Timers;
 using System.Windows.Forms;
 using System.IO.Ports;
+using System.Runtime.CompilerServices;
 
 namespace EdgeBlender
 {
@@ -146,6 +147,11 @@ namespace EdgeBlender
         /// </summary>
         public void test()
         {
+            // Before any message goes out: a fast unit's answer may arrive while this method still runs
+            testOK = false;
+            testResult = "Test in progress...";
+            if (onTest != null)
+                onTest();
             open();
             toRead[MSG_GET_SW] = true;
             toRead[MSG_GET_RESOLUTIONS] = true;
@@ -161,10 +167,6 @@ namespace EdgeBlender
                 channel[1].outVSize = 2048;
             }
             sendNextMessage();
-            testOK = false;
-            testResult = "Test in progress...";
-            if (onTest != null)
-                onTest();
         }
         /// <summary>
         /// Opens the interface to the EBU
@@ -358,8 +360,10 @@ namespace EdgeBlender
 
         #region Formatting and sending messages
         /// <summary>
-        /// Sends the next waiting message, if there is one
+        /// Sends the next waiting message, if there is one. Called from the form's thread and from the comms thread, so
+        /// one at a time: both share the message buffers.
         /// </summary>
+        [MethodImpl(MethodImplOptions.Synchronized)]
         public void sendNextMessage()
         {
             Console.WriteLine("Checking if any messages are waiting");
@@ -479,14 +483,14 @@ namespace EdgeBlender
         #region Resolutions
 
         /// <summary>
-        /// Requests all available resolutions
+        /// Requests all available resolutions, once no other message is waiting for its answer
         /// </summary>
         public void readResolutions()
         {
             state = ResolutionState.NAME;
             resCount = 0;
             progress = 0;
-            requestResolutionName(0);
+            sendNextMessage();
         }
         /// <summary>
         /// Requests name of a resolution
