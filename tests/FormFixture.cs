@@ -11,22 +11,15 @@ namespace EdgeBlender.Tests
     public class FormFixture
     {
         protected Form1 form;
-        protected static EdgeBlender.Stubs.EbuStub[] units;
-
-        /// <summary>The EBU stand-in on 127.0.0.1 and 127.0.0.2, as the tests' units</summary>
-        [TestFixtureSetUp]
-        public void StartUnits()
-        {
-            if (units != null)
-                return;
-            units = new EdgeBlender.Stubs.EbuStub[] { new EdgeBlender.Stubs.EbuStub("127.0.0.1"), new EdgeBlender.Stubs.EbuStub("127.0.0.2") };
-            foreach (EdgeBlender.Stubs.EbuStub unit in units)
-                unit.Start();
-        }
+        /// <summary>The EBU stand-in on 127.0.0.1 and 127.0.0.2, new for each test, as the tests' units</summary>
+        protected EdgeBlender.Stubs.EbuStub[] units;
 
         [SetUp]
         public void OpenForm()
         {
+            units = new EdgeBlender.Stubs.EbuStub[] { new EdgeBlender.Stubs.EbuStub("127.0.0.1"), new EdgeBlender.Stubs.EbuStub("127.0.0.2") };
+            foreach (EdgeBlender.Stubs.EbuStub unit in units)
+                unit.Start();
             form = new Form1();
             form.Show();
             Application.DoEvents();
@@ -35,9 +28,12 @@ namespace EdgeBlender.Tests
         [TearDown]
         public void CloseForm()
         {
+            answering.Stop();
             foreach (Scaler s in Field<Scaler[]>("scalers"))
                 s.close();
             form.Dispose();
+            foreach (EdgeBlender.Stubs.EbuStub unit in units)
+                unit.Stop();
         }
 
         /// <summary>Lets the form handle events until the condition holds, or fails after the time-out</summary>
@@ -74,6 +70,77 @@ namespace EdgeBlender.Tests
                 WaitFor(delegate { return Find<Label>("labelCommsTestResult").Text.Contains("software version"); }, "the resolution list");
             }
             Click("buttonNext2");
+        }
+
+        /// <summary>Calls one of the form's own handlers or methods</summary>
+        protected object Call(string method, params object[] args)
+        {
+            return typeof(Form1).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, args);
+        }
+
+        /// <summary>Applies the Video page with the unit's resolution index given, and opens Mapping</summary>
+        protected void ApplyVideo(int resolution)
+        {
+            Find<ComboBox>("comboBoxResolution").SelectedIndex = resolution;
+            Click("buttonApplyVideo");
+            Click("buttonNext3");
+        }
+
+        /// <summary>Drops a channel from the Mapping page's list onto a display, as a drag with the mouse does</summary>
+        protected void Drop(int channel, int display)
+        {
+            Call("labelElement_DragDrop", Field<Label[]>("elements")[display],
+                new DragEventArgs(new DataObject(channel), 0, 0, 0, DragDropEffects.Move, DragDropEffects.Move));
+        }
+
+        /// <summary>Waits until the stand-in unit holds the value for the channel's command</summary>
+        protected void WaitForUnit(int unit, char channel, int command, int value)
+        {
+            WaitFor(delegate { return units[unit].Value(channel, command) == value; },
+                "unit " + (unit + 1) + " " + channel + " command " + command + " = " + value + " (has " + units[unit].Value(channel, command) + ")");
+        }
+
+        /// <summary>Two single units side by side, 1024x768 out, mapped left and right, MediaWall unchecked; opens Crop</summary>
+        protected void MapTwoByOne(bool wall)
+        {
+            Connect(2, 1, 0, 2, wall, false);
+            ApplyVideo(2);
+            Drop(0, 0);
+            Drop(1, 1);
+            Click("buttonApplyMapping");
+            Click("buttonNext4");
+            Assert.AreEqual("Crop", Page);
+        }
+
+        /// <summary>Clicks a display on the current picture adjustment, gamma or compensation page</summary>
+        protected void Select(int display)
+        {
+            Call("adjustElement_Click", Field<Label[]>("adjustElements")[display], EventArgs.Empty);
+        }
+
+        /// <summary>Caption of the last message box that Answer dismissed</summary>
+        protected string answered;
+        Timer answering = new Timer();
+
+        /// <summary>Answers the next message box with the button given, as the user does</summary>
+        protected void Answer(string button)
+        {
+            answered = null;
+            Timer timer = answering = new Timer();
+            timer.Interval = 50;
+            timer.Tick += delegate
+            {
+                foreach (Form f in Application.OpenForms)
+                    foreach (Control c in f.Controls)
+                        if (f != form && c is Button && c.Text.Replace("&", "") == button)
+                        {
+                            timer.Stop();
+                            answered = f.Text;
+                            ((Button)c).PerformClick();
+                            return;
+                        }
+            };
+            timer.Start();
         }
 
         protected T Find<T>(string name) where T : Control
