@@ -20,6 +20,7 @@ namespace EdgeBlender
         bool wall = true, changed = true, file = false, applyzoom = true;
         int bezelX, bezelY;
         int leaving;
+        TabPage entered;
 
         Scaler[] scalers = new Scaler[0];
         Channel[] channels = new Channel[0];
@@ -304,6 +305,19 @@ namespace EdgeBlender
                 e.Cancel = true;
             else if (e.TabPageIndex > stage)
                 e.Cancel = true;
+            if (!e.Cancel)
+                entered = null;
+        }
+
+        /// <summary>
+        /// Mono raises a page's Enter again on clicks inside it: a page is set up once each time it is selected
+        /// </summary>
+        private bool firstEnter(TabPage page)
+        {
+            if (entered == page)
+                return false;
+            entered = page;
+            return true;
         }
 
         private bool pageCheck(TabPage page)
@@ -373,6 +387,8 @@ namespace EdgeBlender
 
         private void tabPageComms_Enter(object sender, EventArgs e)
         {
+            if (!firstEnter(tabPageComms))
+                return;
             comboBoxPorts_Click(sender, e);
             listBoxScalers.Items.Clear();
             for (int i = 0; i < scalers.Length; i++)
@@ -535,6 +551,8 @@ namespace EdgeBlender
 
         private void tabPageVideo_Enter(object sender, EventArgs e)
         {
+            if (!firstEnter(tabPageVideo))
+                return;
             if (comboBoxSource.Items.Count == 0)
             {
                 comboBoxSource.Items.AddRange(sourceNames);
@@ -579,6 +597,8 @@ namespace EdgeBlender
         Label[] elements = new Label[0];
         int dragChannel = -1;
         Label dragElement;
+        /// <summary>A drag starts once the mouse leaves this box around where the button went down</summary>
+        System.Drawing.Rectangle dragBox;
         bool mappingApplied;
 
         private string channelName(Channel ch)
@@ -616,6 +636,8 @@ namespace EdgeBlender
 
         private void tabPageMapping_Enter(object sender, EventArgs e)
         {
+            if (!firstEnter(tabPageMapping))
+                return;
             listBoxChannels.Items.Clear();
             foreach (Channel ch in channels)
                 listBoxChannels.Items.Add(channelName(ch));
@@ -638,14 +660,21 @@ namespace EdgeBlender
                 elements[i].Text = displays[i].assigned ? channelName(channels[displays[i].channel]) : "Not assigned";
         }
 
+        private void startDrag(MouseEventArgs e)
+        {
+            System.Drawing.Size size = SystemInformation.DragSize;
+            dragBox = new System.Drawing.Rectangle(e.X - size.Width / 2, e.Y - size.Height / 2, size.Width, size.Height);
+        }
+
         private void listBoxChannels_MouseDown(object sender, MouseEventArgs e)
         {
             dragChannel = listBoxChannels.IndexFromPoint(e.Location);
+            startDrag(e);
         }
 
         private void listBoxChannels_MouseMove(object sender, MouseEventArgs e)
         {
-            if (e.Button == MouseButtons.Left && dragChannel >= 0)
+            if (e.Button == MouseButtons.Left && dragChannel >= 0 && !dragBox.Contains(e.Location))
             {
                 int ch = dragChannel;
                 dragChannel = -1;
@@ -661,11 +690,12 @@ namespace EdgeBlender
         private void labelElement_MouseDown(object sender, MouseEventArgs e)
         {
             dragElement = (Label)sender;
+            startDrag(e);
         }
 
         private void labelElement_MouseMove(object sender, MouseEventArgs e)
         {
-            if (e.Button == MouseButtons.Left && dragElement != null && displays[(int)dragElement.Tag].assigned)
+            if (e.Button == MouseButtons.Left && dragElement != null && displays[(int)dragElement.Tag].assigned && !dragBox.Contains(e.Location))
             {
                 Label l = dragElement;
                 dragElement = null;
@@ -848,6 +878,8 @@ namespace EdgeBlender
 
         private void tabPageCrop_Enter(object sender, EventArgs e)
         {
+            if (!firstEnter(tabPageCrop))
+                return;
             readInputSize(channels[Array.Find(displays, delegate(Display d) { return d.assigned; }).channel]);
             hScrollBarCropLeft.Maximum = hScrollBarCropWidth.Maximum = inputWidth;
             hScrollBarCropTop.Maximum = hScrollBarCropHeight.Maximum = inputHeight;
@@ -938,6 +970,8 @@ namespace EdgeBlender
 
         private void tabPageBezel_Enter(object sender, EventArgs e)
         {
+            if (!firstEnter(tabPageBezel))
+                return;
             showing = true;
             textBoxBezelH.Text = bezelX.ToString();
             textBoxBezelV.Text = bezelY.ToString();
@@ -1090,6 +1124,8 @@ namespace EdgeBlender
 
         private void tabPageWallAdjustment_Enter(object sender, EventArgs e)
         {
+            if (!firstEnter(tabPageWallAdjustment))
+                return;
             enterAdjustment(panelArray2, label17, new MethodInvoker(showWallAdjustment));
         }
 
@@ -1160,6 +1196,8 @@ namespace EdgeBlender
 
         private void tabPageBlendWidth_Enter(object sender, EventArgs e)
         {
+            if (!firstEnter(tabPageBlendWidth))
+                return;
             showing = true;
             textBoxBlendH.Text = blendX.ToString();
             textBoxBlendV.Text = blendY.ToString();
@@ -1210,6 +1248,8 @@ namespace EdgeBlender
 
         private void tabPageBlendAdjustment_Enter(object sender, EventArgs e)
         {
+            if (!firstEnter(tabPageBlendAdjustment))
+                return;
             enterAdjustment(panelArrayBlend, label18, new MethodInvoker(showBlendAdjustment));
         }
 
@@ -1280,6 +1320,8 @@ namespace EdgeBlender
 
         private void tabPageGamma_Enter(object sender, EventArgs e)
         {
+            if (!firstEnter(tabPageGamma))
+                return;
             enterAdjustment(panelArrayGamma, label25, new MethodInvoker(showGamma));
         }
 
@@ -1337,6 +1379,8 @@ namespace EdgeBlender
 
         private void tabPageCompensation_Enter(object sender, EventArgs e)
         {
+            if (!firstEnter(tabPageCompensation))
+                return;
             enterAdjustment(panelArrayCompensation, label27, new MethodInvoker(showCompensation));
         }
 
