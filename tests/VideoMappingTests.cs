@@ -59,6 +59,20 @@ namespace EdgeBlender.Tests
         }
 
         [Test]
+        public void IdentifyBlinksTheSelectedChannel()
+        {
+            Connect(2, 1, 0, 2, true, false);
+            ApplyVideo(2);
+            Find<ListBox>("listBoxChannels").SelectedIndex = 1;
+            // Mono raises the page's Enter again on a click inside it
+            Call("tabPageMapping_Enter", null, System.EventArgs.Empty);
+            Click("buttonIdentify");
+            WaitForUnit(1, 'A', 300, 100);
+            Assert.AreEqual(1, units[1].Value('A', 299));
+            Assert.AreEqual(0, units[0].Value('A', 300));
+        }
+
+        [Test]
         public void EachDisplayOfTwoByTwoGetsItsQuarter()
         {
             Connect(2, 2, 2, 0, true, false);
