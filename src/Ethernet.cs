@@ -74,6 +74,9 @@ namespace EdgeBlender
                 catch
                 {
                     Console.WriteLine("Edge Blend Unit connection failed");
+                    // Where nothing listens the connection fails at once: retrying without a pause
+                    // starves the form's thread
+                    Thread.Sleep(500);
                 }
             }
             stream = null;
