@@ -993,6 +993,7 @@ namespace EdgeBlender
         #region Picture adjustment pages
 
         Label[] adjustElements = new Label[0];
+        Label adjustTemplate;
         int selected;
         MethodInvoker showAdjustment;
 
@@ -1029,6 +1030,7 @@ namespace EdgeBlender
         private void enterAdjustment(Panel panel, Label template, MethodInvoker show)
         {
             adjustElements = makeArray(panel, template, new EventHandler(adjustElement_Click));
+            adjustTemplate = template;
             showAdjustment = show;
             for (int i = displays.Length - 1; i >= 0; i--)
             {
@@ -1050,7 +1052,7 @@ namespace EdgeBlender
         {
             selected = i;
             foreach (Label l in adjustElements)
-                l.BorderStyle = (int)l.Tag == i ? BorderStyle.Fixed3D : BorderStyle.FixedSingle;
+                l.BackColor = (int)l.Tag == i ? System.Drawing.SystemColors.Highlight : adjustTemplate.BackColor;
             showing = true;
             showAdjustment();
             showing = false;
