@@ -327,6 +327,8 @@ namespace EdgeBlender
                 ok = tabPageConfiguration_Check();
             else if (page == tabPageComms)
                 ok = tabPageComms_Check();
+            else if (page == tabPageVideo)
+                ok = buttonNext3.Enabled;
             else if (page == tabPageMapping)
                 ok = tabPageMapping_Check();
             else if (page == tabPageBezel)

@@ -284,8 +284,11 @@ namespace EdgeBlender
             int i, cmd;
 
             Console.WriteLine("Received: "+commsType+":" + rxMessage);
-            busy = false;
-            timer.Enabled = false;
+            lock (this)
+            {   // the form's thread starts the timer in sendNextMessage, under the same lock
+                busy = false;
+                timer.Enabled = false;
+            }
             if (rxMessage.Length == MAX_LENGTH)
             {
                 for (i = 0; i < 9; i++)
@@ -325,8 +328,11 @@ namespace EdgeBlender
         {
             string s = "";
 
-            busy = false;
-            timer.Enabled = false;
+            lock (this)
+            {   // the form's thread starts the timer in sendNextMessage, under the same lock
+                busy = false;
+                timer.Enabled = false;
+            }
             switch (state)
             {
                 case ResolutionState.IDLE:

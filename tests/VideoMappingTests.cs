@@ -26,6 +26,8 @@ namespace EdgeBlender.Tests
             Assert.IsTrue(Find<Button>("buttonNext3").Enabled);
             Find<ComboBox>("comboBoxResolution").SelectedIndex = 4;
             Assert.IsFalse(Find<Button>("buttonNext3").Enabled);
+            Find<TabControl>("tabControl1").SelectedIndex = 3;
+            Assert.AreEqual("Video", Page);
         }
 
         [Test]
