@@ -53,10 +53,8 @@ namespace EdgeBlender.Tests
         public void CountBoxesTakeDigitsOnly()
         {
             KeyPressEventArgs letter = new KeyPressEventArgs('a'), digit = new KeyPressEventArgs('3');
-            typeof(Form1).GetMethod("numeric_KeyPress", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
-                .Invoke(form, new object[] { null, letter });
-            typeof(Form1).GetMethod("numeric_KeyPress", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
-                .Invoke(form, new object[] { null, digit });
+            Call("numeric_KeyPress", null, letter);
+            Call("numeric_KeyPress", null, digit);
             Assert.IsTrue(letter.Handled);
             Assert.IsFalse(digit.Handled);
         }
