@@ -448,7 +448,7 @@ namespace EdgeBlender
 
         private void comboBoxPorts_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (selectedScaler.port != comboBoxPorts.Text)
+            if (comboBoxPorts.SelectedIndex >= 0 && selectedScaler.port != comboBoxPorts.Text)
             {
                 selectedScaler.port = comboBoxPorts.Text;
                 selectedScaler.clearTest();
