@@ -581,11 +581,21 @@ namespace EdgeBlender
 
         private void buttonApplyVideo_Click(object sender, EventArgs e)
         {
+            // Apply takes what each box shows: under Mono a choice made with the keyboard, or typed, leaves SelectedIndex at -1
+            ComboBox[] boxes = { comboBoxSource, comboBoxResolution, comboBoxOutputType };
+            int[] chosen = new int[boxes.Length];
+            for (int i = 0; i < boxes.Length; i++)
+            {
+                chosen[i] = boxes[i].Items.IndexOf(boxes[i].Text);
+                errorProvider1.SetError(boxes[i], chosen[i] < 0 ? "Choose one of the list's items" : "");
+            }
+            if (Array.IndexOf(chosen, -1) >= 0)
+                return;
             foreach (Channel ch in channels)
             {
-                ch.source = sourceValues[comboBoxSource.SelectedIndex];
-                ch.outputResolution = comboBoxResolution.SelectedIndex;
-                ch.outputType = comboBoxOutputType.SelectedIndex;
+                ch.source = sourceValues[chosen[0]];
+                ch.outputResolution = chosen[1];
+                ch.outputType = chosen[2];
             }
             resetDefaultSizes();
             stage = Math.Max(stage, tabControl1.TabPages.IndexOf(tabPageVideo) + 1);

@@ -1,3 +1,4 @@
+using System.Reflection;
 using System.Windows.Forms;
 using NUnit.Framework;
 
@@ -28,6 +29,31 @@ namespace EdgeBlender.Tests
             Assert.IsFalse(Find<Button>("buttonNext3").Enabled);
             Find<TabControl>("tabControl1").SelectedIndex = 3;
             Assert.AreEqual("Video", Page);
+        }
+
+        [Test]
+        public void ApplyTakesWhatEachBoxShowsAndRefusesATextThatNamesNoItem()
+        {
+            Connect(2, 1, 0, 2, true, false);
+            Find<ComboBox>("comboBoxResolution").SelectedIndex = 5;
+            Find<ComboBox>("comboBoxOutputType").Text = "XYZ";
+            Click("buttonApplyVideo");
+            Assert.IsNotEmpty(Error("comboBoxOutputType"));
+            Assert.AreEqual(0, Field<Channel[]>("channels")[0].outputResolution);
+            Assert.IsFalse(Find<Button>("buttonNext3").Enabled);
+            // Under Mono a choice made with the keyboard shows the item's text in the box's text box while SelectedIndex stays -1
+            ComboBox source = Find<ComboBox>("comboBoxSource");
+            source.SelectedIndex = -1;
+            ((Control)typeof(ComboBox).GetField("textbox_ctrl", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(source)).Text = "CV";
+            Find<ComboBox>("comboBoxOutputType").Text = "YUV";
+            Click("buttonApplyVideo");
+            for (int unit = 0; unit < 2; unit++)
+            {
+                WaitForUnit(unit, 'A', 226, 1);
+                Assert.AreEqual(Video.CV, units[unit].Value('A', 130));
+            }
+            Assert.IsEmpty(Error("comboBoxOutputType"));
+            Assert.IsTrue(Find<Button>("buttonNext3").Enabled);
         }
 
         [Test]
