@@ -32,6 +32,7 @@ namespace EdgeBlender
 
         TcpClient client = null;
         NetworkStream stream = null;
+        Thread thread = null;
 
         //Thread init when connection is requested
         public void control()
@@ -74,6 +75,7 @@ namespace EdgeBlender
                 catch
                 {
                     Console.WriteLine("Edge Blend Unit connection failed");
+                    if (client != null) client.Close();
                     // Where nothing listens the connection fails at once: retrying without a pause
                     // starves the form's thread
                     Thread.Sleep(500);
@@ -99,12 +101,15 @@ namespace EdgeBlender
 
             try
             {
-                // While no stream exists, a new thread is started per send; that thread sends the
-                // data once connected.
+                // While no stream exists, the first send starts the connection thread; that thread
+                // sends the latest data once connected.
                 if (stream == null)
                 {
-                    Thread thd = new Thread(new ThreadStart(control));
-                    thd.Start();
+                    if (thread == null)
+                    {
+                        thread = new Thread(new ThreadStart(control));
+                        thread.Start();
+                    }
                 }
                 else
                 {

@@ -1,3 +1,7 @@
+using System;
+using System.Collections.Generic;
+using System.Net;
+using System.Net.Sockets;
 using System.Windows.Forms;
 using NUnit.Framework;
 
@@ -28,6 +32,22 @@ namespace EdgeBlender.Tests
             Click("buttonNext2");
             Assert.AreEqual("Communications", Page);
             StringAssert.Contains("must test OK", Error("buttonTestComms"));
+
+            // the time-out sent the next message while the link still tried to connect: when the unit comes up, one connection reaches it
+            TcpListener late = new TcpListener(IPAddress.Parse("127.0.0.9"), EdgeBlender.Stubs.EbuStub.PORT);
+            late.Start();
+            List<TcpClient> accepted = new List<TcpClient>();
+            DateTime end = DateTime.Now.AddSeconds(1.5);
+            WaitFor(delegate
+            {
+                if (late.Pending())
+                    accepted.Add(late.AcceptTcpClient());
+                return DateTime.Now > end;
+            }, "the connections");
+            late.Stop();
+            foreach (TcpClient c in accepted)
+                c.Close();
+            Assert.AreEqual(1, accepted.Count);
         }
 
         [Test]
