@@ -3,6 +3,7 @@ using System.Timers;
 using System.Windows.Forms;
 using System.IO.Ports;
 using System.Runtime.CompilerServices;
+using System.Globalization;
 
 namespace EdgeBlender
 {
@@ -117,6 +118,8 @@ namespace EdgeBlender
             {
                 comms.close();
                 comms = null;
+                timer.Enabled = false;
+                busy = false;
             }
         }
         /// <summary>
@@ -193,6 +196,7 @@ namespace EdgeBlender
                     comms.onComms += new onCommsDelegate(onComms);
                 else
                 {
+                    comms = null;
                     testOK = false;
                     testResult = "Can't access " + commsString + ". Check that it is not already in use.";
                     if (onTest != null)
@@ -289,10 +293,12 @@ namespace EdgeBlender
                 busy = false;
                 timer.Enabled = false;
             }
-            if (rxMessage.Length == MAX_LENGTH)
+            bool valid = rxMessage.Length == MAX_LENGTH;
+            // a frame of the right length that is not hex is line noise, not a message
+            for (i = 0; valid && i < 9; i++)
+                valid = byte.TryParse(rxMessage.Substring(1 + 2 * i, 2), NumberStyles.AllowHexSpecifier, null, out rxBytes[i]);
+            if (valid)
             {
-                for (i = 0; i < 9; i++)
-                    rxBytes[i] = Convert.ToByte(rxMessage.Substring(1 + 2 * i, 2), 16);
                 cmd = rxBytes[4] + ((rxBytes[3] & 0x0F) << 8);
                 if (cmd == command[MSG_GET_SW])
                 {

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Net;
 using System.Net.Sockets;
+using System.Reflection;
 using System.Windows.Forms;
 using NUnit.Framework;
 
@@ -20,6 +21,20 @@ namespace EdgeBlender.Tests
             Assert.AreEqual("1920x1080", unit.resDetails[5].Trim());
             Assert.AreEqual(1920, unit.width[5]);
             Assert.AreEqual(1080, unit.height[5]);
+            Assert.AreEqual(0x105, unit.version);
+            Assert.IsNull(typeof(Scaler).GetField("onResolution", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(unit),
+                "the closed reading dialog is still called for the unit's replies");
+        }
+
+        [Test]
+        public void NoiseOnTheLineIsNotTakenForAMessage()
+        {
+            Configure(2, 1, 0, 2, true, true);
+            Scaler unit = Field<Scaler[]>("scalers")[0];
+            MethodInfo receive = typeof(Scaler).GetMethod("onComms", BindingFlags.NonPublic | BindingFlags.Instance);
+            // a frame of reply length with characters that are not hex, then the unit's software version reply
+            foreach (char c in "F84004100D2000Z0300\rF84004100D200010500\r")
+                receive.Invoke(unit, new object[] { c });
             Assert.AreEqual(0x105, unit.version);
         }
 
@@ -48,6 +63,18 @@ namespace EdgeBlender.Tests
             foreach (TcpClient c in accepted)
                 c.Close();
             Assert.AreEqual(1, accepted.Count);
+        }
+
+        [Test]
+        public void PortThatCannotBeOpenedIsReportedAndStaysSo()
+        {
+            Configure(2, 1, 0, 2, true, true);
+            Click("radioButtonSerial");
+            Find<ComboBox>("comboBoxPorts").Text = "COM3";
+            Click("buttonTestComms");
+            DateTime end = DateTime.Now.AddSeconds(1.5);
+            WaitFor(delegate { return DateTime.Now > end; }, "the time-out");
+            Assert.AreEqual("Can't access COM3. Check that it is not already in use.", Find<Label>("labelCommsTestResult").Text);
         }
 
         [Test]
