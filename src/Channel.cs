@@ -156,9 +156,9 @@ namespace EdgeBlender
                 int converted = value;
                 if (this.scaler.dual)
                 {   // only allow non-channel-specific gamma settings
-                    if (converted == 17 ||
-                        converted == 18)
-                        converted = 16;
+                    if (converted == Video.YUV ||
+                        converted == Video.DVI)
+                        converted = Video.RGB;
                 }
                 this.writeValue(MSG_SOURCE, converted);
             }

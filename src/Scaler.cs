@@ -90,8 +90,8 @@ namespace EdgeBlender
         private byte[] rxBytes = new byte[256];
 
         private int[] command = new int[] { 0x109, 0xD2, 0xD8, 0xC8 };
-        private int[] value = new int[4];
-        private bool[] toWrite = new bool[4], toRead = new bool[4];
+        private int[] value = new int[MSG_MAX];
+        private bool[] toWrite = new bool[MSG_MAX], toRead = new bool[MSG_MAX];
         private int rxCount, rxLen;
 
         private bool get_sw_ok = false, get_res_ok = false; 
