@@ -89,7 +89,7 @@ namespace EdgeBlender
 
         public void send(string s)
         {
-            txData = System.Text.Encoding.ASCII.GetBytes(s);
+            txData = Encoding.ASCII.GetBytes(s);
             Console.WriteLine("string: " + s + "; txData.Length: " + txData.Length);
             send(txData, txData.Length);
         }

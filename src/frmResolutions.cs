@@ -49,8 +49,7 @@ namespace EdgeBlender
         /// </summary>
         void onResolution()
         {
-            SetResolutionCallback d = new SetResolutionCallback(onMyResolution);
-            Invoke(d);
+            Invoke(new SetResolutionCallback(onMyResolution));
         }
         /// <summary>
         /// Called when info on a resolution becomes available
