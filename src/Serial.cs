@@ -44,7 +44,7 @@ namespace EdgeBlender
 
         public void close()
         {
-            //close port is if open
+            //close port if open
             if (port.IsOpen) port.Close();
         }
 
