@@ -641,7 +641,7 @@ namespace EdgeBlender
             this.listBoxScalers.Name = "listBoxScalers";
             this.listBoxScalers.Size = new System.Drawing.Size(216, 238);
             this.listBoxScalers.TabIndex = 0;
-            this.listBoxScalers.SelectedIndexChanged += new System.EventHandler(this.listBoxScalars_SelectedIndexChanged);
+            this.listBoxScalers.SelectedIndexChanged += new System.EventHandler(this.listBoxScalers_SelectedIndexChanged);
             // 
             // labelCommsTestResult
             // 

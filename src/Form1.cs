@@ -398,7 +398,7 @@ namespace EdgeBlender
             listBoxScalers.SelectedIndex = 0;
         }
 
-        private void listBoxScalars_SelectedIndexChanged(object sender, EventArgs e)
+        private void listBoxScalers_SelectedIndexChanged(object sender, EventArgs e)
         {
             Scaler s = selectedScaler;
             radioButtonSerial.Checked = s.commsType == CommsType.SERIAL;
